@@ -1,0 +1,24 @@
+using System;
+
+using UnityEngine;[Serializable]
+public partial class ScrollUV : MonoBehaviour
+{
+    public ScrollUV()
+    {
+        scrollSpeed_X = 0.5f;
+        scrollSpeed_Y = 0.5f;
+    }
+    
+    public override void Update()
+    {
+        // Offset comes from total elapsed time, not accumulated steps: at speed 0.5, four seconds
+        // gives 2.
+        float offset_X = Time.time * scrollSpeed_X;
+        float offset_Y = Time.time * scrollSpeed_Y;
+        GetComponent<Renderer>().material.mainTextureOffset = new Vector2(offset_X, offset_Y);
+    }
+
+    public override void Main()
+    {
+    }
+}
