@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class particleMoveOverTime : MonoBehaviour
 {
+    public Vector3 movement;
+    public bool local;
+
     public particleMoveOverTime()
     {
         local = true;
