@@ -1,6 +1,7 @@
 using System;
+using UnityEngine;
 
-using UnityEngine;[Serializable]
+[Serializable]
 public partial class ScrollUV : MonoBehaviour
 {
     public float scrollSpeed_X;
